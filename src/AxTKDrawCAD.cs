@@ -33,5 +33,13 @@ namespace AxTKDRAWCADLib {
         public AxTKDrawCAD() : 
                 base("9022b790-b810-45b4-80bc-2d94eec5343c") {
         }
+        
+        protected override void AttachInterfaces() {
+            try {
+                this.ocx = ((TKDRAWCADLib._DTKDrawCAD)(this.GetOcx()));
+            }
+            catch (System.Exception ) {
+            }
+        }
     }
 }
