@@ -1,7 +1,8 @@
 namespace Example {
     
     // Puts a box for each word on a drawing, saves it, loads it into a second control and prints what it
-    // reads back. The stand-in control is sited by hand, as COM and AxHost would on Windows.
+    // reads back, then plays the control firing a click on the first box. The stand-in control is sited
+    // by hand, as COM and AxHost would on Windows.
     public static class Program {
         
         public static int Main(string[] args) {
@@ -27,6 +28,8 @@ namespace Example {
             for (int shape = 1; (loaded.GetShapeType(shape) != 0); shape++) {
                 System.Console.WriteLine("shape {0}: type {1}, text {2}", shape, loaded.GetShapeType(shape), loaded.GetCurrentText(shape));
             }
+            loaded.OnClickOnShape += (sender, e) => System.Console.WriteLine("clicked shape {0}: {1}", e.shape, loaded.GetCurrentText(e.shape));
+            new AxTKDRAWCADLib.AxTKDrawCADEventMulticaster(loaded).OnClickOnShape(1);
             return 0;
         }
     }

@@ -145,4 +145,65 @@ namespace AxTKDRAWCADLib {
             this.shape = shape;
         }
     }
+    
+    public class AxTKDrawCADEventMulticaster : TKDRAWCADLib._DTKDrawCADEvents {
+        
+        private AxTKDrawCAD parent;
+        
+        public AxTKDrawCADEventMulticaster(AxTKDrawCAD parent) {
+            this.parent = parent;
+        }
+        
+        public virtual void DoMouseMove(int x, int y) {
+            this.parent.RaiseOnDoMouseMove(this.parent, new _DTKDrawCADEvents_DoMouseMoveEvent(x, y));
+        }
+        
+        public virtual void DoRButtonDblClk(int x, int y) {
+            this.parent.RaiseOnDoRButtonDblClk(this.parent, new _DTKDrawCADEvents_DoRButtonDblClkEvent(x, y));
+        }
+        
+        public virtual void DoRButtonDown(int x, int y) {
+            this.parent.RaiseOnDoRButtonDown(this.parent, new _DTKDrawCADEvents_DoRButtonDownEvent(x, y));
+        }
+        
+        public virtual void DoRButtonUp(int x, int y) {
+            this.parent.RaiseOnDoRButtonUp(this.parent, new _DTKDrawCADEvents_DoRButtonUpEvent(x, y));
+        }
+        
+        public virtual void DoSize(int cx, int cy) {
+            this.parent.RaiseOnDoSize(this.parent, new _DTKDrawCADEvents_DoSizeEvent(cx, cy));
+        }
+        
+        public virtual void DoContextMenu(int x, int y) {
+            this.parent.RaiseOnDoContextMenu(this.parent, new _DTKDrawCADEvents_DoContextMenuEvent(x, y));
+        }
+        
+        public virtual void DoDrawTableEvent() {
+            this.parent.RaiseOnDoDrawTableEvent(this.parent, System.EventArgs.Empty);
+        }
+        
+        public virtual void OnContextClickBackground(int x, int y) {
+            this.parent.RaiseOnOnContextClickBackground(this.parent, new _DTKDrawCADEvents_OnContextClickBackgroundEvent(x, y));
+        }
+        
+        public virtual void OnContextClickLink(int shape) {
+            this.parent.RaiseOnOnContextClickLink(this.parent, new _DTKDrawCADEvents_OnContextClickLinkEvent(shape));
+        }
+        
+        public virtual void OnContextClickShape(int shape) {
+            this.parent.RaiseOnOnContextClickShape(this.parent, new _DTKDrawCADEvents_OnContextClickShapeEvent(shape));
+        }
+        
+        public virtual void DoInitShowLabel(int shape) {
+            this.parent.RaiseOnDoInitShowLabel(this.parent, new _DTKDrawCADEvents_DoInitShowLabelEvent(shape));
+        }
+        
+        public virtual void DoubleClickOnShape(int shape) {
+            this.parent.RaiseOnDoubleClickOnShape(this.parent, new _DTKDrawCADEvents_DoubleClickOnShapeEvent(shape));
+        }
+        
+        public virtual void OnClickOnShape(int shape) {
+            this.parent.RaiseOnOnClickOnShape(this.parent, new _DTKDrawCADEvents_OnClickOnShapeEvent(shape));
+        }
+    }
 }

@@ -1,6 +1,6 @@
 // The host's part, done here by hand because COM and AxHost.CreateHandle do it only on Windows: stores a
 // control object in AxHost's private field "instance", where GetOcx() reads it, and calls the protected
-// AttachInterfaces(), by reflection. Don't dispose a host sited so: Mono's AxHost.Dispose would release
+// AttachInterfaces() and CreateSink(), by reflection. Don't dispose a host sited so: Mono's AxHost.Dispose would release
 // the object as a COM object and throw.
 namespace TKDRAWCADLib {
     
@@ -10,6 +10,7 @@ namespace TKDRAWCADLib {
             System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
             typeof(System.Windows.Forms.AxHost).GetField("instance", flags).SetValue(host, control);
             typeof(System.Windows.Forms.AxHost).GetMethod("AttachInterfaces", flags).Invoke(host, null);
+            typeof(System.Windows.Forms.AxHost).GetMethod("CreateSink", flags).Invoke(host, null);
         }
     }
 }

@@ -12,6 +12,10 @@ namespace AxTKDRAWCADLib.Tests {
             TKDRAWCADLib.AxHostSite.Site(this.control, this.standIn);
         }
         
+        private AxTKDrawCADEventMulticaster Sink {
+            get { return ((AxTKDrawCADEventMulticaster)(typeof(AxTKDrawCAD).GetField("eventMulticaster", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(this.control))); }
+        }
+        
         [Xunit.Fact]
         public void AttachInterfacesTakesTheControlsInterfaceOnly() {
             Xunit.Assert.Equal(1, this.control.AddBoxShape(0, 0, 10, 10, "a"));
@@ -74,7 +78,7 @@ namespace AxTKDRAWCADLib.Tests {
             string broken = System.IO.Path.GetTempFileName();
             System.IO.File.WriteAllText(broken, "1\tbox\n");
             this.control.AddBoxShape(0, 0, 10, 10, "kept");
-            Xunit.Assert.False(this.control.LoadXdgFromFile(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "missing.xdg")));
+            Xunit.Assert.False(this.control.LoadXdgFromFile(System.IO.Path.Combine(drawing, "missing.xdg")));
             Xunit.Assert.False(this.control.LoadXdgFromFile(broken));
             Xunit.Assert.Equal("kept", this.control.GetCurrentText(1));
         }
@@ -143,6 +147,34 @@ namespace AxTKDRAWCADLib.Tests {
             this.control.ShowOptionDialog();
             this.control.DoSetDBName();
             Xunit.Assert.Equal(new string[] { "ShowTemplateOpenDialog()", "ShowSaveTemplateDialog()", "ShowOptionDialog()", "DoSetDBName()" }, this.standIn.Calls);
+        }
+        
+        [Xunit.Fact]
+        public void EventsReachTheirHandlersWithTheirValues() {
+            System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+            this.control.DoMouseMove += (sender, e) => seen.Add("move " + e.x + " " + e.y + " " + (sender == this.control));
+            this.control.DoSize += (sender, e) => seen.Add("size " + e.cx + " " + e.cy);
+            this.control.OnClickOnShape += (sender, e) => seen.Add("click " + e.shape);
+            this.control.DoDrawTableEvent += (sender, e) => seen.Add("table " + (e == System.EventArgs.Empty));
+            this.Sink.DoMouseMove(1, 2);
+            this.Sink.DoSize(3, 4);
+            this.Sink.OnClickOnShape(5);
+            this.Sink.DoDrawTableEvent();
+            Xunit.Assert.Equal(new string[] { "move 1 2 True", "size 3 4", "click 5", "table True" }, seen);
+        }
+        
+        [Xunit.Fact]
+        public void ContextMenuHandlerHearsOnlyItsOwnKindUntilRemoved() {
+            System.Collections.Generic.List<int> seen = new System.Collections.Generic.List<int>();
+            _DTKDrawCADEvents_OnContextClickShapeEventHandler handler = (sender, e) => seen.Add(e.shape);
+            this.control.OnContextClickShape += handler;
+            this.Sink.DoContextMenu(1, 1);
+            this.Sink.OnContextClickBackground(1, 1);
+            this.Sink.OnContextClickLink(2);
+            this.Sink.OnContextClickShape(3);
+            this.control.OnContextClickShape -= handler;
+            this.Sink.OnContextClickShape(4);
+            Xunit.Assert.Equal(new int[] { 3 }, seen);
         }
     }
 }
