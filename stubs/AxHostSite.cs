@@ -1,7 +1,7 @@
 // The host's part, done here by hand because COM and AxHost.CreateHandle do it only on Windows: stores a
 // control object in AxHost's private field "instance", where GetOcx() reads it, and calls the protected
-// AttachInterfaces() and CreateSink(), by reflection. Don't dispose a host sited so: Mono's AxHost.Dispose would release
-// the object as a COM object and throw.
+// AttachInterfaces() and CreateSink(), by reflection. Don't dispose a host sited so: Mono's
+// AxHost.Dispose would release the object as a COM object and throw.
 namespace TKDRAWCADLib {
     
     public static class AxHostSite {
